@@ -1,0 +1,43 @@
+namespace Inventor
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Inventor;
+    
+    
+    /// <summary>
+    /// Represents an Autodesk Inventor surface body object.
+    /// </summary>
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [DefaultMember("Type")]
+    [Guid("5DF86089-6B16-11D3-B794-0060B0F159EF")]
+    [TypeIdentifier]
+    public interface SurfaceBody
+    {
+        
+        /// <summary>
+        /// Returns the underlying type of this surface object.
+        /// </summary>
+        [DispId(0)]
+        Inventor.ObjectTypeEnum Type
+        {
+            // PreserveSig keeps the raw COM signature, so a failing HRESULT from the getter is not
+            // turned into an exception here. Type is also the DefaultMember and DispId 0, so
+            // late-bound callers reading the object's default value get this property.
+            [MethodImpl(((MethodImplOptions)(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)))]
+            [DispId(0)]
+            get;
+        }
+        
+        /// <summary>
+        /// Method get the existing facet tolerances for the surface body.
+        /// </summary>
+        [DispId(2130706466)]
+        [MethodImpl(((MethodImplOptions)(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)))]
+        void GetExistingFacetTolerances(out int ToleranceCount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] out double[] ExistingTolerances);
+    }
+}
