@@ -11,6 +11,10 @@ namespace Inventor
     /// <summary>
     /// Represents an Autodesk Inventor surface body object.
     /// </summary>
+    /// <remarks>
+    /// TypeIdentifier makes the runtime treat this as the same type as any other declaration with
+    /// this GUID; calls go through IDispatch.
+    /// </remarks>
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Type")]
@@ -22,6 +26,9 @@ namespace Inventor
         /// <summary>
         /// Returns the underlying type of this surface object.
         /// </summary>
+        /// <remarks>
+        /// Dispatch ID 0 marks Type as the default member, matching DefaultMember.
+        /// </remarks>
         [DispId(0)]
         Inventor.ObjectTypeEnum Type
         {
@@ -36,6 +43,10 @@ namespace Inventor
         /// <summary>
         /// Method get the existing facet tolerances for the surface body.
         /// </summary>
+        /// <remarks>
+        /// Both values are out parameters; the tolerances are marshaled from a SAFEARRAY of
+        /// doubles.
+        /// </remarks>
         [DispId(2130706466)]
         [MethodImpl(((MethodImplOptions)(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)))]
         void GetExistingFacetTolerances(out int ToleranceCount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] out double[] ExistingTolerances);
