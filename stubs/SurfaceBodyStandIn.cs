@@ -2,8 +2,6 @@
 // code, only a plain object behind the SurfaceBody interface so that callers of the library can run.
 namespace Inventor
 {
-    using System;
-
     /// <summary>
     /// A surface body that holds the tolerances of the facet sets it has already computed.
     /// </summary>
