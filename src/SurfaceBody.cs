@@ -35,7 +35,7 @@ namespace Inventor
             // PreserveSig keeps the raw COM signature, so a failing HRESULT from the getter is not
             // turned into an exception here. Type is also the DefaultMember and DispId 0, so
             // late-bound callers reading the object's default value get this property.
-            [MethodImpl(((MethodImplOptions)(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)))]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(0)]
             get;
         }
@@ -48,7 +48,7 @@ namespace Inventor
         /// doubles.
         /// </remarks>
         [DispId(2130706466)]
-        [MethodImpl(((MethodImplOptions)(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)))]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetExistingFacetTolerances(out int ToleranceCount, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] out double[] ExistingTolerances);
     }
 }
