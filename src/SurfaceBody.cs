@@ -5,7 +5,6 @@ namespace Inventor
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Inventor;
     
     
     /// <summary>
